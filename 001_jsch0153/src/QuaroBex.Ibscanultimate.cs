@@ -77,6 +77,22 @@ namespace Com.Quarobex.Ibscanultimate
 #pragma warning restore 0169
 	
 		static IntPtr id_enableTraceLog_Z;
+		[Register ("enableTraceLog", "(Z)V", "GetEnableTraceLog_ZHandler")]
+		public virtual unsafe void EnableTraceLog (bool p0)
+		{
+			if (id_enableTraceLog_Z == IntPtr.Zero)
+				id_enableTraceLog_Z = JNIEnv.GetMethodID (class_ref, "enableTraceLog", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_enableTraceLog_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableTraceLog", "(Z)V"), __args);
+			} finally {
+			}
+		}
 	
 		static Delegate cb_getDeviceDescription_I;
 #pragma warning disable 0169
@@ -95,6 +111,22 @@ namespace Com.Quarobex.Ibscanultimate
 #pragma warning restore 0169
 	
 		static IntPtr id_getDeviceDescription_I;
+		[Register ("getDeviceDescription", "(I)Lcom/quarobex/ibscanultimate/IBScan$DeviceDesc;", "GetGetDeviceDescription_IHandler")]
+		public virtual unsafe global::Com.Quarobex.Ibscanultimate.IBScan.DeviceDesc GetDeviceDescription (int p0)
+		{
+			if (id_getDeviceDescription_I == IntPtr.Zero)
+				id_getDeviceDescription_I = JNIEnv.GetMethodID (class_ref, "getDeviceDescription", "(I)Lcom/quarobex/ibscanultimate/IBScan$DeviceDesc;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScan.DeviceDesc> (JNIEnv.CallObjectMethod  (Handle, id_getDeviceDescription_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScan.DeviceDesc> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDeviceDescription", "(I)Lcom/quarobex/ibscanultimate/IBScan$DeviceDesc;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	
 		static Delegate cb_getInitProgress_I;
 #pragma warning disable 0169
@@ -113,8 +145,36 @@ namespace Com.Quarobex.Ibscanultimate
 #pragma warning restore 0169
 	
 		static IntPtr id_getInitProgress_I;
+		[Register ("getInitProgress", "(I)I", "GetGetInitProgress_IHandler")]
+		public virtual unsafe int GetInitProgress (int p0)
+		{
+			if (id_getInitProgress_I == IntPtr.Zero)
+				id_getInitProgress_I = JNIEnv.GetMethodID (class_ref, "getInitProgress", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_getInitProgress_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInitProgress", "(I)I"), __args);
+			} finally {
+			}
+		}
 	
 		static IntPtr id_getInstance_Landroid_content_Context_;
+		[Register ("getInstance", "(Landroid/content/Context;)Lcom/quarobex/ibscanultimate/IBScan;", "")]
+		public static unsafe global::Com.Quarobex.Ibscanultimate.IBScan GetInstance (global::Android.Content.Context p0)
+		{
+			if (id_getInstance_Landroid_content_Context_ == IntPtr.Zero)
+				id_getInstance_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "getInstance", "(Landroid/content/Context;)Lcom/quarobex/ibscanultimate/IBScan;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScan> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getInstance_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	
 		static Delegate cb_getSdkVersion;
 #pragma warning disable 0169
@@ -165,8 +225,36 @@ namespace Com.Quarobex.Ibscanultimate
 #pragma warning restore 0169
 	
 		static IntPtr id_hasPermission_I;
+		[Register ("hasPermission", "(I)Z", "GetHasPermission_IHandler")]
+		public virtual unsafe bool HasPermission (int p0)
+		{
+			if (id_hasPermission_I == IntPtr.Zero)
+				id_hasPermission_I = JNIEnv.GetMethodID (class_ref, "hasPermission", "(I)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_hasPermission_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "hasPermission", "(I)Z"), __args);
+			} finally {
+			}
+		}
 	
 		static IntPtr id_isScanDevice_Landroid_hardware_usb_UsbDevice_;
+		[Register ("isScanDevice", "(Landroid/hardware/usb/UsbDevice;)Z", "")]
+		public static unsafe bool IsScanDevice (global::Android.Hardware.Usb.UsbDevice p0)
+		{
+			if (id_isScanDevice_Landroid_hardware_usb_UsbDevice_ == IntPtr.Zero)
+				id_isScanDevice_Landroid_hardware_usb_UsbDevice_ = JNIEnv.GetStaticMethodID (class_ref, "isScanDevice", "(Landroid/hardware/usb/UsbDevice;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallStaticBooleanMethod  (class_ref, id_isScanDevice_Landroid_hardware_usb_UsbDevice_, __args);
+			} finally {
+			}
+		}
 	
 		static Delegate cb_openDevice_I;
 #pragma warning disable 0169
@@ -185,6 +273,22 @@ namespace Com.Quarobex.Ibscanultimate
 #pragma warning restore 0169
 	
 		static IntPtr id_openDevice_I;
+		[Register ("openDevice", "(I)Lcom/quarobex/ibscanultimate/IBScanDevice;", "GetOpenDevice_IHandler")]
+		public virtual unsafe global::Com.Quarobex.Ibscanultimate.IBScanDevice OpenDevice (int p0)
+		{
+			if (id_openDevice_I == IntPtr.Zero)
+				id_openDevice_I = JNIEnv.GetMethodID (class_ref, "openDevice", "(I)Lcom/quarobex/ibscanultimate/IBScanDevice;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice> (JNIEnv.CallObjectMethod  (Handle, id_openDevice_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "openDevice", "(I)Lcom/quarobex/ibscanultimate/IBScanDevice;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	
 		static Delegate cb_openDevice_ILjava_lang_String_;
 #pragma warning disable 0169
@@ -205,6 +309,25 @@ namespace Com.Quarobex.Ibscanultimate
 #pragma warning restore 0169
 	
 		static IntPtr id_openDevice_ILjava_lang_String_;
+		[Register ("openDevice", "(ILjava/lang/String;)Lcom/quarobex/ibscanultimate/IBScanDevice;", "GetOpenDevice_ILjava_lang_String_Handler")]
+		public virtual unsafe global::Com.Quarobex.Ibscanultimate.IBScanDevice OpenDevice (int p0, string p1)
+		{
+			if (id_openDevice_ILjava_lang_String_ == IntPtr.Zero)
+				id_openDevice_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "openDevice", "(ILjava/lang/String;)Lcom/quarobex/ibscanultimate/IBScanDevice;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice> (JNIEnv.CallObjectMethod  (Handle, id_openDevice_ILjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "openDevice", "(ILjava/lang/String;)Lcom/quarobex/ibscanultimate/IBScanDevice;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	
 		static Delegate cb_openDeviceAsync_I;
 #pragma warning disable 0169
@@ -223,6 +346,22 @@ namespace Com.Quarobex.Ibscanultimate
 #pragma warning restore 0169
 	
 		static IntPtr id_openDeviceAsync_I;
+		[Register ("openDeviceAsync", "(I)V", "GetOpenDeviceAsync_IHandler")]
+		public virtual unsafe void OpenDeviceAsync (int p0)
+		{
+			if (id_openDeviceAsync_I == IntPtr.Zero)
+				id_openDeviceAsync_I = JNIEnv.GetMethodID (class_ref, "openDeviceAsync", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_openDeviceAsync_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "openDeviceAsync", "(I)V"), __args);
+			} finally {
+			}
+		}
 	
 		static Delegate cb_openDeviceAsync_ILjava_lang_String_;
 #pragma warning disable 0169
@@ -242,6 +381,25 @@ namespace Com.Quarobex.Ibscanultimate
 #pragma warning restore 0169
 	
 		static IntPtr id_openDeviceAsync_ILjava_lang_String_;
+		[Register ("openDeviceAsync", "(ILjava/lang/String;)V", "GetOpenDeviceAsync_ILjava_lang_String_Handler")]
+		public virtual unsafe void OpenDeviceAsync (int p0, string p1)
+		{
+			if (id_openDeviceAsync_ILjava_lang_String_ == IntPtr.Zero)
+				id_openDeviceAsync_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "openDeviceAsync", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_openDeviceAsync_ILjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "openDeviceAsync", "(ILjava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	
 		static Delegate cb_requestPermission_I;
 #pragma warning disable 0169
@@ -260,6 +418,22 @@ namespace Com.Quarobex.Ibscanultimate
 #pragma warning restore 0169
 	
 		static IntPtr id_requestPermission_I;
+		[Register ("requestPermission", "(I)V", "GetRequestPermission_IHandler")]
+		public virtual unsafe void RequestPermission (int p0)
+		{
+			if (id_requestPermission_I == IntPtr.Zero)
+				id_requestPermission_I = JNIEnv.GetMethodID (class_ref, "requestPermission", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_requestPermission_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requestPermission", "(I)V"), __args);
+			} finally {
+			}
+		}
 	
 		static Delegate cb_setContext_Landroid_content_Context_;
 #pragma warning disable 0169
@@ -279,6 +453,22 @@ namespace Com.Quarobex.Ibscanultimate
 #pragma warning restore 0169
 	
 		static IntPtr id_setContext_Landroid_content_Context_;
+		[Register ("setContext", "(Landroid/content/Context;)V", "GetSetContext_Landroid_content_Context_Handler")]
+		public virtual unsafe void SetContext (global::Android.Content.Context p0)
+		{
+			if (id_setContext_Landroid_content_Context_ == IntPtr.Zero)
+				id_setContext_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "setContext", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setContext_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContext", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
 	
 		static Delegate cb_setScanListener_Lcom_quarobex_ibscanultimate_IBScanListener_;
 #pragma warning disable 0169
@@ -298,6 +488,22 @@ namespace Com.Quarobex.Ibscanultimate
 #pragma warning restore 0169
 	
 		static IntPtr id_setScanListener_Lcom_quarobex_ibscanultimate_IBScanListener_;
+		[Register ("setScanListener", "(Lcom/quarobex/ibscanultimate/IBScanListener;)V", "GetSetScanListener_Lcom_quarobex_ibscanultimate_IBScanListener_Handler")]
+		public virtual unsafe void SetScanListener (global::Com.Quarobex.Ibscanultimate.IBScanListener p0)
+		{
+			if (id_setScanListener_Lcom_quarobex_ibscanultimate_IBScanListener_ == IntPtr.Zero)
+				id_setScanListener_Lcom_quarobex_ibscanultimate_IBScanListener_ = JNIEnv.GetMethodID (class_ref, "setScanListener", "(Lcom/quarobex/ibscanultimate/IBScanListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setScanListener_Lcom_quarobex_ibscanultimate_IBScanListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScanListener", "(Lcom/quarobex/ibscanultimate/IBScanListener;)V"), __args);
+			} finally {
+			}
+		}
 	
 		static Delegate cb_unloadLibrary;
 #pragma warning disable 0169

@@ -305,6 +305,27 @@ namespace Com.Quarobex.Ibscanultimate {
 #pragma warning restore 0169
 
 			static IntPtr id_drawQualityArrow_Landroid_graphics_Bitmap_IIZZZ;
+			[Register ("drawQualityArrow", "(Landroid/graphics/Bitmap;IIZZZ)V", "GetDrawQualityArrow_Landroid_graphics_Bitmap_IIZZZHandler")]
+			public virtual unsafe void DrawQualityArrow (global::Android.Graphics.Bitmap p0, int p1, int p2, bool p3, bool p4, bool p5)
+			{
+				if (id_drawQualityArrow_Landroid_graphics_Bitmap_IIZZZ == IntPtr.Zero)
+					id_drawQualityArrow_Landroid_graphics_Bitmap_IIZZZ = JNIEnv.GetMethodID (class_ref, "drawQualityArrow", "(Landroid/graphics/Bitmap;IIZZZ)V");
+				try {
+					JValue* __args = stackalloc JValue [6];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					__args [3] = new JValue (p3);
+					__args [4] = new JValue (p4);
+					__args [5] = new JValue (p5);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_drawQualityArrow_Landroid_graphics_Bitmap_IIZZZ, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "drawQualityArrow", "(Landroid/graphics/Bitmap;IIZZZ)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_saveToFile_Ljava_io_File_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -326,6 +347,25 @@ namespace Com.Quarobex.Ibscanultimate {
 #pragma warning restore 0169
 
 			static IntPtr id_saveToFile_Ljava_io_File_Ljava_lang_String_;
+			[Register ("saveToFile", "(Ljava/io/File;Ljava/lang/String;)Z", "GetSaveToFile_Ljava_io_File_Ljava_lang_String_Handler")]
+			public virtual unsafe bool SaveToFile (global::Java.IO.File p0, string p1)
+			{
+				if (id_saveToFile_Ljava_io_File_Ljava_lang_String_ == IntPtr.Zero)
+					id_saveToFile_Ljava_io_File_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "saveToFile", "(Ljava/io/File;Ljava/lang/String;)Z");
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (native_p1);
+
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod  (Handle, id_saveToFile_Ljava_io_File_Ljava_lang_String_, __args);
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveToFile", "(Ljava/io/File;Ljava/lang/String;)Z"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 
 			static Delegate cb_toBitmap;
 #pragma warning disable 0169
@@ -362,6 +402,23 @@ namespace Com.Quarobex.Ibscanultimate {
 #pragma warning restore 0169
 
 			static IntPtr id_toBitmapScaled_II;
+			[Register ("toBitmapScaled", "(II)Landroid/graphics/Bitmap;", "GetToBitmapScaled_IIHandler")]
+			public virtual unsafe global::Android.Graphics.Bitmap ToBitmapScaled (int p0, int p1)
+			{
+				if (id_toBitmapScaled_II == IntPtr.Zero)
+					id_toBitmapScaled_II = JNIEnv.GetMethodID (class_ref, "toBitmapScaled", "(II)Landroid/graphics/Bitmap;");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod  (Handle, id_toBitmapScaled_II, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toBitmapScaled", "(II)Landroid/graphics/Bitmap;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 
 			static Delegate cb_toBitmapScaled_IIZZZ;
 #pragma warning disable 0169
@@ -380,6 +437,26 @@ namespace Com.Quarobex.Ibscanultimate {
 #pragma warning restore 0169
 
 			static IntPtr id_toBitmapScaled_IIZZZ;
+			[Register ("toBitmapScaled", "(IIZZZ)Landroid/graphics/Bitmap;", "GetToBitmapScaled_IIZZZHandler")]
+			public virtual unsafe global::Android.Graphics.Bitmap ToBitmapScaled (int p0, int p1, bool p2, bool p3, bool p4)
+			{
+				if (id_toBitmapScaled_IIZZZ == IntPtr.Zero)
+					id_toBitmapScaled_IIZZZ = JNIEnv.GetMethodID (class_ref, "toBitmapScaled", "(IIZZZ)Landroid/graphics/Bitmap;");
+				try {
+					JValue* __args = stackalloc JValue [5];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					__args [3] = new JValue (p3);
+					__args [4] = new JValue (p4);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod  (Handle, id_toBitmapScaled_IIZZZ, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toBitmapScaled", "(IIZZZ)Landroid/graphics/Bitmap;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 
 			static Delegate cb_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_I;
 #pragma warning disable 0169
@@ -399,6 +476,25 @@ namespace Com.Quarobex.Ibscanultimate {
 #pragma warning restore 0169
 
 			static IntPtr id_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_I;
+			[Register ("toBitmapScaled", "(IILcom/quarobex/ibscanultimate/IBScanDevice$RollingState;I)Landroid/graphics/Bitmap;", "GetToBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IHandler")]
+			public virtual unsafe global::Android.Graphics.Bitmap ToBitmapScaled (int p0, int p1, global::Com.Quarobex.Ibscanultimate.IBScanDevice.RollingState p2, int p3)
+			{
+				if (id_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_I == IntPtr.Zero)
+					id_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_I = JNIEnv.GetMethodID (class_ref, "toBitmapScaled", "(IILcom/quarobex/ibscanultimate/IBScanDevice$RollingState;I)Landroid/graphics/Bitmap;");
+				try {
+					JValue* __args = stackalloc JValue [4];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					__args [3] = new JValue (p3);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod  (Handle, id_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_I, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toBitmapScaled", "(IILcom/quarobex/ibscanultimate/IBScanDevice$RollingState;I)Landroid/graphics/Bitmap;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 
 			static Delegate cb_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IZZZ;
 #pragma warning disable 0169
@@ -418,6 +514,28 @@ namespace Com.Quarobex.Ibscanultimate {
 #pragma warning restore 0169
 
 			static IntPtr id_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IZZZ;
+			[Register ("toBitmapScaled", "(IILcom/quarobex/ibscanultimate/IBScanDevice$RollingState;IZZZ)Landroid/graphics/Bitmap;", "GetToBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IZZZHandler")]
+			public virtual unsafe global::Android.Graphics.Bitmap ToBitmapScaled (int p0, int p1, global::Com.Quarobex.Ibscanultimate.IBScanDevice.RollingState p2, int p3, bool p4, bool p5, bool p6)
+			{
+				if (id_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IZZZ == IntPtr.Zero)
+					id_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IZZZ = JNIEnv.GetMethodID (class_ref, "toBitmapScaled", "(IILcom/quarobex/ibscanultimate/IBScanDevice$RollingState;IZZZ)Landroid/graphics/Bitmap;");
+				try {
+					JValue* __args = stackalloc JValue [7];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					__args [3] = new JValue (p3);
+					__args [4] = new JValue (p4);
+					__args [5] = new JValue (p5);
+					__args [6] = new JValue (p6);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod  (Handle, id_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IZZZ, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toBitmapScaled", "(IILcom/quarobex/ibscanultimate/IBScanDevice$RollingState;IZZZ)Landroid/graphics/Bitmap;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 
 			static Delegate cb_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IIZZZ;
 #pragma warning disable 0169
@@ -437,6 +555,29 @@ namespace Com.Quarobex.Ibscanultimate {
 #pragma warning restore 0169
 
 			static IntPtr id_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IIZZZ;
+			[Register ("toBitmapScaled", "(IILcom/quarobex/ibscanultimate/IBScanDevice$RollingState;IIZZZ)Landroid/graphics/Bitmap;", "GetToBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IIZZZHandler")]
+			public virtual unsafe global::Android.Graphics.Bitmap ToBitmapScaled (int p0, int p1, global::Com.Quarobex.Ibscanultimate.IBScanDevice.RollingState p2, int p3, int p4, bool p5, bool p6, bool p7)
+			{
+				if (id_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IIZZZ == IntPtr.Zero)
+					id_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IIZZZ = JNIEnv.GetMethodID (class_ref, "toBitmapScaled", "(IILcom/quarobex/ibscanultimate/IBScanDevice$RollingState;IIZZZ)Landroid/graphics/Bitmap;");
+				try {
+					JValue* __args = stackalloc JValue [8];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					__args [3] = new JValue (p3);
+					__args [4] = new JValue (p4);
+					__args [5] = new JValue (p5);
+					__args [6] = new JValue (p6);
+					__args [7] = new JValue (p7);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod  (Handle, id_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IIZZZ, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toBitmapScaled", "(IILcom/quarobex/ibscanultimate/IBScanDevice$RollingState;IIZZZ)Landroid/graphics/Bitmap;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 		}
 	}
 }

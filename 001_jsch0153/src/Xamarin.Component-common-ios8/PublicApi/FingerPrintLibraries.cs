@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Quarobex.Ibscanultimate {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.quarobex.ibscanultimate']/class[@name='IBScanDevice']"
-	[global::Android.Runtime.RegisterAttribute ("com/quarobex/ibscanultimate/IBScanDevice", DoNotGenerateAcw=true)]
 	public partial class IBScanDevice : global::Java.Lang.Object {
 
 

@@ -1,5 +1,4 @@
 namespace TorleTia.Data {
-    using AndroidHUD;
     using SQLite;
     using System;
     using System.Collections.Generic;
@@ -129,15 +128,15 @@ namespace TorleTia.Data {
 
         internal T GetData<T>() where T : class, new() {
             T data = default(T);
-            string path = DataBasePath;
+            string path = GetDataPath<T>();
             if (File.Exists(path)) {
                 using (FileStream input = File.OpenRead(path)) {
                     System.Runtime.Serialization.DataContractSerializer serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(T));
                     data = serializer.ReadObject(input) as T;
                 }
             } else {
-                if (!Directory.Exists(DataBasePath)) {
-                    Directory.CreateDirectory(DataBasePath);
+                if (!Directory.Exists(Path.GetDirectoryName(path))) {
+                    Directory.CreateDirectory(Path.GetDirectoryName(path));
                 }
                 data = new T();
                 SaveData(data);
@@ -154,7 +153,7 @@ namespace TorleTia.Data {
                 }
             }
             string name = type.Name;
-            return Path.Combine(DataBasePath, name + ".xml");
+            return Path.Combine(Path.GetDirectoryName(Path.GetFullPath(DataBasePath)), name + ".xml");
         }
 
         internal void SaveData<T>(T data) {

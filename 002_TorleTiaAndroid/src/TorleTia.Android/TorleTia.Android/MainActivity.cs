@@ -6,16 +6,13 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Android.OS;
-using TorleTia.Android1.SplashScreen;
+using SplashScreen;
 
 using Xamarin.Forms.Platform.Android;
 using Android.Hardware.Fingerprints;
 using TorleTia.Pages;
 using Android.Graphics;
 using System.Runtime.CompilerServices;
-using TorleTia.Pages.Entity;
-using irisscaning;
-using ZignWrapper.AndroidBinding;
 using Android.Content;
 
 namespace TorleTia.Android1

@@ -5,6 +5,7 @@ using Android.Content;
 using Xamarin.Forms;
 using System.Collections.Generic;
 
+[assembly: Xamarin.Forms.Dependency(typeof(TorleTia.Android1.AndroidUtils))]
 namespace TorleTia.Android1
 {
     public class AndroidUtils : Java.Lang.Object, TorleTia.Data.IUtils

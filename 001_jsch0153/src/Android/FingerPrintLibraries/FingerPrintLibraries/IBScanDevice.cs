@@ -204,6 +204,34 @@ namespace Com.Quarobex.Ibscanultimate {
 			protected RollingData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor_II;
+			[Register (".ctor", "(II)V", "")]
+			public unsafe RollingData (int p0, int p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JValue[] __args = new JValue[] {
+						new JValue (p0), new JValue (p1)
+					};
+					if (((object) this).GetType () != typeof (RollingData)) {
+						SetHandle (
+								global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(II)V", __args),
+								JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(II)V", __args);
+						return;
+					}
+
+					if (id_ctor_II == IntPtr.Zero)
+						id_ctor_II = JNIEnv.GetMethodID (class_ref, "<init>", "(II)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_II, __args),
+							JniHandleOwnership.TransferLocalRef);
+
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_II, __args);
+				} finally {
+				}
+			}
 		}
 		[global::Android.Runtime.Register ("com/quarobex/ibscanultimate/IBScanDevice$RollingState", DoNotGenerateAcw=true)]
 		public sealed class RollingState : global::Java.Lang.Enum {
@@ -481,6 +509,34 @@ namespace Com.Quarobex.Ibscanultimate {
 			protected SegmentPosition (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor_IIIIIIII;
+			[Register (".ctor", "(IIIIIIII)V", "")]
+			public unsafe SegmentPosition (int p0, int p1, int p2, int p3, int p4, int p5, int p6, int p7) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JValue[] __args = new JValue[] {
+						new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (p4), new JValue (p5), new JValue (p6), new JValue (p7)
+					};
+					if (((object) this).GetType () != typeof (SegmentPosition)) {
+						SetHandle (
+								global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(IIIIIIII)V", __args),
+								JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(IIIIIIII)V", __args);
+						return;
+					}
+
+					if (id_ctor_IIIIIIII == IntPtr.Zero)
+						id_ctor_IIIIIIII = JNIEnv.GetMethodID (class_ref, "<init>", "(IIIIIIII)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_IIIIIIII, __args),
+							JniHandleOwnership.TransferLocalRef);
+
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_IIIIIIII, __args);
+				} finally {
+				}
+			}
 		}
 		[global::Android.Runtime.Register ("com/quarobex/ibscanultimate/IBScanDevice$WsqImage", DoNotGenerateAcw=true)]
 		public class WsqImage : global::Java.Lang.Object {
@@ -544,6 +600,37 @@ namespace Com.Quarobex.Ibscanultimate {
 			protected WsqImage (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor_arrayBI;
+			[Register (".ctor", "([BI)V", "")]
+			public unsafe WsqImage (byte[] p0, int p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray (p0);
+				try {
+					JValue[] __args = new JValue[] {
+						new JValue (native_p0), new JValue (p1)
+					};
+					if (((object) this).GetType () != typeof (WsqImage)) {
+						SetHandle (
+								global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "([BI)V", __args),
+								JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "([BI)V", __args);
+						return;
+					}
+
+					if (id_ctor_arrayBI == IntPtr.Zero)
+						id_ctor_arrayBI = JNIEnv.GetMethodID (class_ref, "<init>", "([BI)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_arrayBI, __args),
+							JniHandleOwnership.TransferLocalRef);
+
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_arrayBI, __args);
+				} finally {
+					if (native_p0 != IntPtr.Zero)
+						JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 		}
 	}
 }

@@ -59,6 +59,15 @@ namespace Com.Quarobex.Ibscanultimate {
 			__this.ScanDeviceAttached (p0);
 		}
 
+		public unsafe void ScanDeviceAttached (int p0)
+		{
+			if (id_scanDeviceAttached_I == IntPtr.Zero)
+				id_scanDeviceAttached_I = JNIEnv.GetMethodID (class_ref, "scanDeviceAttached", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_scanDeviceAttached_I, __args);
+		}
+
 		static Delegate cb_scanDeviceCountChanged_I;
 		IntPtr id_scanDeviceCountChanged_I;
 		static Delegate GetScanDeviceCountChanged_IHandler ()
@@ -72,6 +81,15 @@ namespace Com.Quarobex.Ibscanultimate {
 		{
 			global::Com.Quarobex.Ibscanultimate.IBScanListener __this = global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ScanDeviceCountChanged (p0);
+		}
+
+		public unsafe void ScanDeviceCountChanged (int p0)
+		{
+			if (id_scanDeviceCountChanged_I == IntPtr.Zero)
+				id_scanDeviceCountChanged_I = JNIEnv.GetMethodID (class_ref, "scanDeviceCountChanged", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_scanDeviceCountChanged_I, __args);
 		}
 
 		static Delegate cb_scanDeviceDetached_I;
@@ -89,6 +107,15 @@ namespace Com.Quarobex.Ibscanultimate {
 			__this.ScanDeviceDetached (p0);
 		}
 
+		public unsafe void ScanDeviceDetached (int p0)
+		{
+			if (id_scanDeviceDetached_I == IntPtr.Zero)
+				id_scanDeviceDetached_I = JNIEnv.GetMethodID (class_ref, "scanDeviceDetached", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_scanDeviceDetached_I, __args);
+		}
+
 		static Delegate cb_scanDeviceInitProgress_II;
 		IntPtr id_scanDeviceInitProgress_II;
 		static Delegate GetScanDeviceInitProgress_IIHandler ()
@@ -102,6 +129,16 @@ namespace Com.Quarobex.Ibscanultimate {
 		{
 			global::Com.Quarobex.Ibscanultimate.IBScanListener __this = global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ScanDeviceInitProgress (p0, p1);
+		}
+
+		public unsafe void ScanDeviceInitProgress (int p0, int p1)
+		{
+			if (id_scanDeviceInitProgress_II == IntPtr.Zero)
+				id_scanDeviceInitProgress_II = JNIEnv.GetMethodID (class_ref, "scanDeviceInitProgress", "(II)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_scanDeviceInitProgress_II, __args);
 		}
 
 		static Delegate cb_scanDeviceOpenComplete_ILcom_quarobex_ibscanultimate_IBScanDevice_Lcom_quarobex_ibscanultimate_IBScanException_;
@@ -121,6 +158,17 @@ namespace Com.Quarobex.Ibscanultimate {
 			__this.ScanDeviceOpenComplete (p0, p1, p2);
 		}
 
+		public unsafe void ScanDeviceOpenComplete (int p0, global::Com.Quarobex.Ibscanultimate.IBScanDevice p1, global::Com.Quarobex.Ibscanultimate.IBScanException p2)
+		{
+			if (id_scanDeviceOpenComplete_ILcom_quarobex_ibscanultimate_IBScanDevice_Lcom_quarobex_ibscanultimate_IBScanException_ == IntPtr.Zero)
+				id_scanDeviceOpenComplete_ILcom_quarobex_ibscanultimate_IBScanDevice_Lcom_quarobex_ibscanultimate_IBScanException_ = JNIEnv.GetMethodID (class_ref, "scanDeviceOpenComplete", "(ILcom/quarobex/ibscanultimate/IBScanDevice;Lcom/quarobex/ibscanultimate/IBScanException;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_scanDeviceOpenComplete_ILcom_quarobex_ibscanultimate_IBScanDevice_Lcom_quarobex_ibscanultimate_IBScanException_, __args);
+		}
+
 		static Delegate cb_scanDevicePermissionGranted_IZ;
 		IntPtr id_scanDevicePermissionGranted_IZ;
 		static Delegate GetScanDevicePermissionGranted_IZHandler ()
@@ -134,6 +182,16 @@ namespace Com.Quarobex.Ibscanultimate {
 		{
 			global::Com.Quarobex.Ibscanultimate.IBScanListener __this = global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ScanDevicePermissionGranted (p0, p1);
+		}
+
+		public unsafe void ScanDevicePermissionGranted (int p0, bool p1)
+		{
+			if (id_scanDevicePermissionGranted_IZ == IntPtr.Zero)
+				id_scanDevicePermissionGranted_IZ = JNIEnv.GetMethodID (class_ref, "scanDevicePermissionGranted", "(IZ)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_scanDevicePermissionGranted_IZ, __args);
 		}
 	}
 

@@ -21,102 +21,6 @@ namespace Com.Quarobex.Ibscanultimate
 				} finally {
 				}
 			}
-
-#pragma warning disable 0169
-			static Delegate GetToBitmapHandler ()
-			{
-				if (cb_toBitmap == null)
-					cb_toBitmap = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_ToBitmap);
-				return cb_toBitmap;
-			}
-
-			static IntPtr n_ToBitmap (IntPtr jnienv, IntPtr native__this)
-			{
-				global::Com.Quarobex.Ibscanultimate.IBScanDevice.ImageData __this = global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice.ImageData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				return JNIEnv.ToLocalJniHandle (__this.ToBitmap ());
-			}
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-			static Delegate GetToBitmapScaled_IIHandler ()
-			{
-				if (cb_toBitmapScaled_II == null)
-					cb_toBitmapScaled_II = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, int, IntPtr>) n_ToBitmapScaled_II);
-				return cb_toBitmapScaled_II;
-			}
-
-			static IntPtr n_ToBitmapScaled_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
-			{
-				global::Com.Quarobex.Ibscanultimate.IBScanDevice.ImageData __this = global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice.ImageData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				return JNIEnv.ToLocalJniHandle (__this.ToBitmapScaled (p0, p1));
-			}
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-			static Delegate GetToBitmapScaled_IIZZZHandler ()
-			{
-				if (cb_toBitmapScaled_IIZZZ == null)
-					cb_toBitmapScaled_IIZZZ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, int, bool, bool, bool, IntPtr>) n_ToBitmapScaled_IIZZZ);
-				return cb_toBitmapScaled_IIZZZ;
-			}
-
-			static IntPtr n_ToBitmapScaled_IIZZZ (IntPtr jnienv, IntPtr native__this, int p0, int p1, bool p2, bool p3, bool p4)
-			{
-				global::Com.Quarobex.Ibscanultimate.IBScanDevice.ImageData __this = global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice.ImageData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				return JNIEnv.ToLocalJniHandle (__this.ToBitmapScaled (p0, p1, p2, p3, p4));
-			}
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-			static Delegate GetToBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IHandler ()
-			{
-				if (cb_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_I == null)
-					cb_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, int, IntPtr, int, IntPtr>) n_ToBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_I);
-				return cb_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_I;
-			}
-
-			static IntPtr n_ToBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_I (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2, int p3)
-			{
-				global::Com.Quarobex.Ibscanultimate.IBScanDevice.ImageData __this = global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice.ImageData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Com.Quarobex.Ibscanultimate.IBScanDevice.RollingState p2 = global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice.RollingState> (native_p2, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ToBitmapScaled (p0, p1, p2, p3));
-				return __ret;
-			}
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-			static Delegate GetToBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IZZZHandler ()
-			{
-				if (cb_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IZZZ == null)
-					cb_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IZZZ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, int, IntPtr, int, bool, bool, bool, IntPtr>) n_ToBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IZZZ);
-				return cb_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IZZZ;
-			}
-
-			static IntPtr n_ToBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IZZZ (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2, int p3, bool p4, bool p5, bool p6)
-			{
-				global::Com.Quarobex.Ibscanultimate.IBScanDevice.ImageData __this = global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice.ImageData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Com.Quarobex.Ibscanultimate.IBScanDevice.RollingState p2 = global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice.RollingState> (native_p2, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ToBitmapScaled (p0, p1, p2, p3, p4, p5, p6));
-				return __ret;
-			}
-#pragma warning restore 0169
-
-#pragma warning disable 0169
-			static Delegate GetToBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IIZZZHandler ()
-			{
-				if (cb_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IIZZZ == null)
-					cb_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IIZZZ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, int, IntPtr, int, int, bool, bool, bool, IntPtr>) n_ToBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IIZZZ);
-				return cb_toBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IIZZZ;
-			}
-
-			static IntPtr n_ToBitmapScaled_IILcom_quarobex_ibscanultimate_IBScanDevice_RollingState_IIZZZ (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2, int p3, int p4, bool p5, bool p6, bool p7)
-			{
-				global::Com.Quarobex.Ibscanultimate.IBScanDevice.ImageData __this = global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice.ImageData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				global::Com.Quarobex.Ibscanultimate.IBScanDevice.RollingState p2 = global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice.RollingState> (native_p2, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ToBitmapScaled (p0, p1, p2, p3, p4, p5, p6, p7));
-				return __ret;
-			}
-#pragma warning restore 0169
 		}
 
 		[global::Android.Runtime.Register ("com/quarobex/ibscanultimate/IBScanDevice$ImageFormat", DoNotGenerateAcw=true)]
@@ -518,6 +422,34 @@ namespace Com.Quarobex.Ibscanultimate
 		public partial class LedState : global::Java.Lang.Object {
 			internal static IntPtr java_class_handle;
 			static IntPtr id_ctor_IIJ;
+			[Register (".ctor", "(IIJ)V", "")]
+			public unsafe LedState (int p0, int p1, long p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JValue[] __args = new JValue[] {
+						new JValue (p0), new JValue (p1), new JValue (p2)
+					};
+					if (((object) this).GetType () != typeof (LedState)) {
+						SetHandle (
+								global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(IIJ)V", __args),
+								JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(IIJ)V", __args);
+						return;
+					}
+
+					if (id_ctor_IIJ == IntPtr.Zero)
+						id_ctor_IIJ = JNIEnv.GetMethodID (class_ref, "<init>", "(IIJ)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_IIJ, __args),
+							JniHandleOwnership.TransferLocalRef);
+
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_IIJ, __args);
+				} finally {
+				}
+			}
 			static IntPtr ledCount_jfieldId;
 			static IntPtr ledType_jfieldId;
 			static IntPtr operableLEDs_jfieldId;

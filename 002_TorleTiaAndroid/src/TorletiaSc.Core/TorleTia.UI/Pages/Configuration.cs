@@ -4,7 +4,7 @@ using TorleTia.Resources;
 using TorleTia.Model;
 using TorleTia.Data;
 using System.Text.RegularExpressions;
-using TorleTia.Model.Finger;
+using static TorleTia.Model.Finger;
 
 
 namespace TorleTia.Pages

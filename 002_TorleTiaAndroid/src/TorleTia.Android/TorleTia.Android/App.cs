@@ -1,0 +1,13 @@
+using Xamarin.Forms;
+using TorleTia.Pages;
+
+namespace TorleTia
+{
+    public class App
+    {
+        public static Page GetMainPage()
+        {
+            return new NavigationPage(new Home());
+        }
+    }
+}
