@@ -346,7 +346,7 @@ namespace TorleTia.Pages
         }
         protected void EditedFingerItems(string FingerUrl, int FingerID, bool IsEditable)
         {
-            FingerScanned = new FingerScanner();
+            FingerScanner FingerScanned = new FingerScanner();
             FingerScanned.ImageUrl = FingerUrl;
             if (FingerID == 0) FingerScanned.TargetFinger = Finger.Fingers.RightThumb; else if (FingerID == 1) FingerScanned.TargetFinger = Finger.Fingers.RightIndex; if (FingerID == 2) FingerScanned.TargetFinger = Finger.Fingers.RightMiddle; else if (FingerID == 3) FingerScanned.TargetFinger = Finger.Fingers.RightRing;
             if (FingerID == 4) FingerScanned.TargetFinger = Finger.Fingers.RightLittle; else if (FingerID == 5) FingerScanned.TargetFinger = Finger.Fingers.LeftThumb; if (FingerID == 6) FingerScanned.TargetFinger = Finger.Fingers.LeftIndex; else if (FingerID == 7) FingerScanned.TargetFinger = Finger.Fingers.LeftMiddle;

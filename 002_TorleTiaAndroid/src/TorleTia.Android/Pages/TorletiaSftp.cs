@@ -30,36 +30,44 @@ namespace TorleTia.Pages
 
         public void CreateDirectory(string path)
         {
-            using (SftpClient client = Connect())
+            Run(client =>
             {
                 if (!client.Exists(path))
                 {
                     client.CreateDirectory(path);
                 }
-            }
+            });
         }
 
         public void Upload(string destination, string localFilePath, string dir, string fileName)
         {
-            using (FileStream input = File.OpenRead(localFilePath))
+            Run(client =>
             {
-                Upload(destination, input);
-            }
+                using (FileStream input = File.OpenRead(localFilePath))
+                {
+                    client.UploadFile(input, destination, true);
+                }
+            });
         }
 
         public void Upload(string destination, byte[] data, string dir, string fileName)
         {
-            using (MemoryStream input = new MemoryStream(data))
-            {
-                Upload(destination, input);
-            }
+            Run(client => client.UploadFile(new MemoryStream(data), destination, true));
         }
 
-        private void Upload(string destination, Stream input)
+        // the callers run these on threads of their own where nothing catches: a failure is logged, not thrown
+        private void Run(System.Action<SftpClient> work)
         {
-            using (SftpClient client = Connect())
+            try
             {
-                client.UploadFile(input, destination, true);
+                using (SftpClient client = Connect())
+                {
+                    work(client);
+                }
+            }
+            catch (System.Exception e)
+            {
+                Utils.addLog("SFTP: " + e.Message);
             }
         }
     }
