@@ -19,33 +19,15 @@ namespace Xamarin.Forms
 
     public static class Device
     {
-        static readonly HashSet<Timer> timers = new HashSet<Timer>();
-
         public static T OnPlatform<T>(T iOS, T Android, T WinPhone) => Android;
 
         public static void BeginInvokeOnMainThread(Action action) => global::Android.App.MainThread.Post(action);
 
-        /// <summary>Each tick runs the callback on the UI thread (one tick queued at a time) until it returns false.</summary>
+        /// <summary>Each tick runs the callback on the UI thread, posted with a delay as Android's Handler does, until it returns false.</summary>
         public static void StartTimer(TimeSpan interval, Func<bool> callback)
         {
-            Timer timer = null;
-            int queued = 0;
-            timer = new Timer(_ =>
-            {
-                if (Interlocked.Exchange(ref queued, 1) == 1) return;
-                global::Android.App.MainThread.Post(() =>
-                {
-                    bool again = false;
-                    try { again = callback(); }
-                    finally
-                    {
-                        if (again) queued = 0;
-                        else { lock (timers) timers.Remove(timer); timer.Dispose(); }
-                    }
-                });
-            });
-            lock (timers) timers.Add(timer);
-            timer.Change(interval, interval);
+            void Tick() { if (callback()) global::Android.App.MainThread.PostDelayed(Tick, interval); }
+            global::Android.App.MainThread.PostDelayed(Tick, interval);
         }
     }
 

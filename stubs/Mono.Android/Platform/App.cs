@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using Android.Content;
 using Android.OS;
@@ -84,11 +85,18 @@ namespace Android.App
     public static class MainThread
     {
         static readonly ConcurrentQueue<Action> queue = new ConcurrentQueue<Action>();
+        static readonly List<(long Due, Action Action)> delayed = new List<(long, Action)>();
         static volatile Thread main;
 
         public static bool IsMainThread => main == Thread.CurrentThread;
 
         public static void Post(Action action) => queue.Enqueue(action);
+
+        /// <summary>Queues the action once the delay has passed, as a Handler's postDelayed on the UI looper does.</summary>
+        public static void PostDelayed(Action action, TimeSpan delay)
+        {
+            lock (delayed) delayed.Add((System.Environment.TickCount64 + (long)delay.TotalMilliseconds, action));
+        }
 
         /// <summary>Runs the queued work on the calling thread (now the UI thread) until the queue is empty, in order;
         /// an exception stops it and goes to the caller. Returns how many ran.</summary>
@@ -96,6 +104,8 @@ namespace Android.App
         {
             main = Thread.CurrentThread;
             int n = 0;
+            lock (delayed)
+                foreach (var d in delayed.Where(d => d.Due <= System.Environment.TickCount64).OrderBy(d => d.Due).ToList()) { delayed.Remove(d); queue.Enqueue(d.Action); }
             while (queue.TryDequeue(out var action)) { n++; action(); }
             return n;
         }
@@ -105,6 +115,7 @@ namespace Android.App
         internal static void Reset()
         {
             queue.Clear();
+            lock (delayed) delayed.Clear();
             main = Thread.CurrentThread;
         }
     }

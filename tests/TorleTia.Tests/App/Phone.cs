@@ -27,9 +27,11 @@ namespace TorleTia.Tests.App
 
 		public static string TorletiaFolder => Path.Combine (Storage, ".TORLETIA");
 
-		// A new app run on an empty phone; the finger lies on the platen unless told otherwise.
+		// A new app run on an empty phone; the finger lies on the platen unless told otherwise. The scanner singleton outlives
+		// a run here (and hears the binding tests' opens), so it is closed first, as the end of the app's process closes it.
 		public static Launcher Start (bool finger = true)
 		{
+			TorleTia.Android1.TorleTiaScanner.getInstance (null)?.transitionToClosing ();
 			foreach (var dir in new[] { Storage, Home }) {
 				foreach (var d in Directory.GetDirectories (dir)) Directory.Delete (d, true);
 				foreach (var f in Directory.GetFiles (dir)) File.Delete (f);
