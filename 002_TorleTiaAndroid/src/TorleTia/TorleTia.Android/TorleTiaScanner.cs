@@ -69,9 +69,10 @@ namespace TorleTia.Android1
                 Utils.scannerStatus = "open failed";
                 return;
             }
-            ibScanDevice = e.P1;
-            ibScanDevice.DeviceImagePreviewAvailable += OnImagePreview;
-            ibScanDevice.DeviceImageResultAvailable += OnImageResult;
+            IBScanDevice device = e.P1;
+            device.DeviceImagePreviewAvailable += OnImagePreview;
+            device.DeviceImageResultAvailable += OnImageResult;
+            ibScanDevice = device;
             Utils.scannerStatus = "initialized";
         }
 
