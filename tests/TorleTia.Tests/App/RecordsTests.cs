@@ -20,7 +20,7 @@ namespace TorleTia.Tests.App
 			string png = Path.Combine (Phone.TorletiaFolder, "fpfinal" + name + ".png");
 			File.Copy (Phone.Finger, png, true);
 			var person = new Person { Name = name, ID1_H = "111", ID2_H = "222", Active = active };
-			person.Fingers.Add (new Finger { FingerID = (int) target, ImageUrl = Path.ChangeExtension (png, ".wsq") });
+			person.Fingers.Add (new Finger (target) { ImageUrl = Path.ChangeExtension (png, ".wsq") });
 			using (var db = new DataBase ())
 				Assert.Equal (1, db.SavePerson (person));
 			Assert.False (File.Exists (png));

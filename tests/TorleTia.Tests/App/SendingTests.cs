@@ -101,6 +101,7 @@ namespace TorleTia.Tests.App
 			Assert.Contains ("-- loading: Sending", phone.Command ("tap 21"));
 			string screen = phone.Command ("wait");
 			Assert.Contains ("-- alert: Success | Person details has been saved and uploaded. [Close]", screen);
+			Assert.Contains ("-- alert: Person details has been saved, uploaded and sent. [Close]", screen);
 			AssertMailed (screen);
 			AssertUploaded ();
 		}
@@ -116,7 +117,7 @@ namespace TorleTia.Tests.App
 			Assert.DoesNotContain ("-- intent", screen);
 			AssertUploaded ();
 			// The resend uploads again into the folders that are there now.
-			Run (phone, "ok", "back", "tap 3", "wait", "tap 1", "wait");
+			Run (phone, "ok", "ok", "back", "tap 3", "wait", "tap 1", "wait");
 			Assert.Contains ("-- loading: Sending", phone.Command ("tap 27"));
 			screen = phone.Command ("wait");
 			Assert.Contains ("-- alert: Success | Person details has been uploaded. [Close]", screen);
@@ -128,6 +129,11 @@ namespace TorleTia.Tests.App
 			screen = Run (phone, "tap 3", "wait", "tap 1", "wait", "tap 27", "wait").Last ();
 			Assert.DoesNotContain ("-- alert", screen);
 			AssertMailed (screen);
+			// A server that does not answer: the resend says the upload failed.
+			SaveConfig (new Configurations { ID = 1, Name = "Tester", FTPServerAddress = "127.0.0.1", FTPServerPortNumber = "1", FTPServerUserName = "torletia", FTPServerPassword = "secret" });
+			screen = Run (phone, "tap 27", "wait").Last ();
+			Assert.Contains ("-- alert: Error | Person details could not be uploaded. [Close]", screen);
+			Assert.DoesNotContain ("Success", screen);
 		}
 
 		[Fact]
@@ -149,11 +155,13 @@ namespace TorleTia.Tests.App
 			SaveConfig (new Configurations { ID = 1, Name = "Tester", DestinationEmailID = "me@example.com" });
 			string screen = Run (phone, "ok", "tap 21", "wait").Last ();
 			Assert.Contains ("   to: me@example.com\n   cc: \n   subject: X9 Fingerprints\n   text: Name: Ann Lee\n", screen);
-			Assert.DoesNotContain ("-- alert", screen);
+			Assert.Contains ("-- alert: Person details has been saved and sent. [Close]", screen);
 			Assert.DoesNotContain ("-- loading", screen);
-			// An SFTP server that does not answer: the upload's failure is logged, the app goes on.
+			// An SFTP server that does not answer: the upload's failure is logged and reported, the app goes on.
 			SaveConfig (new Configurations { ID = 1, Name = "Tester", FTPServerAddress = "127.0.0.1", FTPServerPortNumber = "1", FTPServerUserName = "torletia", FTPServerPassword = "secret" });
-			Assert.DoesNotContain ("-- loading", Run (phone, "tap 21", "wait").Last ());
+			screen = Run (phone, "ok", "tap 21", "wait").Last ();
+			Assert.DoesNotContain ("-- loading", screen);
+			Assert.Equal ("-- alert: Person details has been saved but not uploaded. [Close] (ok)", screen.Split ('\n').Single (l => l.StartsWith ("-- alert")));
 			Assert.Contains ("SFTP: ", Utils.logs);
 		}
 	}

@@ -286,9 +286,9 @@ namespace TorleTia.Data {
                 int fingerRs = 0;
                 foreach (var finger in fingers) {
                     if (finger.ID != 0)
-                        return database.Update(finger);
+                        fingerRs += database.Update(finger);
                     else
-                        return database.Insert(finger);
+                        fingerRs += database.Insert(finger);
                 }
                 return fingerRs;
             }

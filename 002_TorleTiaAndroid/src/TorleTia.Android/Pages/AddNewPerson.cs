@@ -578,7 +578,7 @@ namespace TorleTia.Pages
             using (DataBase db = new DataBase())
             {
                 isSaved = db.SavePerson(_person) > 0;
-                if (editPersonDetails != null)
+                if (isSaved && editPersonDetails != null)
                 {
                     db.deletePerson(editPersonDetails);
                 }
@@ -601,7 +601,7 @@ namespace TorleTia.Pages
                         {
                             UserDialogs.Instance.ShowLoading("Sending");
 
-                            Task.Run(() =>
+                            await Task.Run(() =>
                                                 {
                                                     UploadToServer
                                                     (_config.FTPServerAddress, _config.FTPServerUserName,
@@ -615,6 +615,7 @@ namespace TorleTia.Pages
                         catch
                         {
                             ftpError = true;
+                            UserDialogs.Instance.HideLoading();
                         }
                     }
 
@@ -674,6 +675,11 @@ namespace TorleTia.Pages
                 { messageAlert += " but not uploaded."; }
                 else if (!ftpError && !_smtpError)
                 { messageAlert += " but not uploaded and not sent."; }
+                UserDialogs.Instance.Alert(new AlertConfig
+                {
+                    Message = messageAlert,
+                    OkText = "Close"
+                });
             }
 
             if (cleanTheBoard)
@@ -695,15 +701,21 @@ namespace TorleTia.Pages
             {
                 TorletiaSftp sftp = new TorletiaSftp(serverAddress, serverUserName, serverPassword, serverPortNumber);
                 string date = string.Empty;
+                Exception error = null;
                 Thread th = new Thread(() =>
                  {
-                     sftp.CreateDirectory("FingerSCANS3");
+                     try
+                     {
+                         sftp.CreateDirectory("FingerSCANS3");
 
-                     date = "FingerSCANS3/" + Utils.getFormattedDate1(person.CreatedDateTime);
-                     sftp.CreateDirectory(date);
+                         date = "FingerSCANS3/" + Utils.getFormattedDate1(person.CreatedDateTime);
+                         sftp.CreateDirectory(date);
+                     }
+                     catch (Exception e) { error = e; }
                  });
                 th.Start();
                 th.Join();
+                if (error != null) throw error;
 
                 foreach (Finger finger in person.Fingers)
                 {
@@ -713,38 +725,45 @@ namespace TorleTia.Pages
                         {
                             Thread th1 = new Thread(() =>
                                 {
-                                    sftp.Upload(destinationFileName, finger.ImageUrl, date, Finger.enumToString(finger.Target) + ".wsq");
+                                    try
+                                    {
+                                        sftp.Upload(destinationFileName, finger.ImageUrl, date, Finger.enumToString(finger.Target) + ".wsq");
+                                    }
+                                    catch (Exception e) { error = e; }
                                 });
                             th1.Start();
                             th1.Join();
+                            if (error != null) throw error;
                         }
                     }
                 }
                 {
                     Thread th2 = new Thread(() =>
                     {
-                        string content = getMessage(person);
-                        byte[] data = Encoding.ASCII.GetBytes(content);
-                        sftp.Upload(date + "/Data.txt", data, date, "Data.txt");
+                        try
+                        {
+                            string content = getMessage(person);
+                            byte[] data = Encoding.UTF8.GetBytes(content);
+                            sftp.Upload(date + "/Data.txt", data, date, "Data.txt");
+                        }
+                        catch (Exception e) { error = e; }
                     });
                     th2.Start();
                     th2.Join();
+                    if (error != null) throw error;
                 }
             }
             catch (Exception)
             {
-                return;
+                throw; // SavePerson reports the failure
             }
-            finally
-            {
-                if (person.Fingers.Count > 0)
-                    UserDialogs.Instance.Alert(new AlertConfig
-                    {
-                        Message = "Person details has been saved and uploaded.",
-                        OkText = "Close",
-                        Title = "Success"
-                    });
-            }
+            if (person.Fingers.Count > 0)
+                UserDialogs.Instance.Alert(new AlertConfig
+                {
+                    Message = "Person details has been saved and uploaded.",
+                    OkText = "Close",
+                    Title = "Success"
+                });
 
         }
         private void SendEmail(string destinationEmailAddress, Person person)

@@ -44,17 +44,23 @@ namespace TorleTia.Pages
                 );
 
                 string date = string.Empty;
+                Exception error = null;
 
                 Thread thread3 = new Thread(
                         delegate ()
                         {
-                            sftp.CreateDirectory("FingerSCANS3");
-                            date = ("FingerSCANS3/" + Utils.getFormattedDate1(person.CreatedDateTime));
-                            sftp.CreateDirectory(date);
+                            try
+                            {
+                                sftp.CreateDirectory("FingerSCANS3");
+                                date = ("FingerSCANS3/" + Utils.getFormattedDate1(person.CreatedDateTime));
+                                sftp.CreateDirectory(date);
+                            }
+                            catch (Exception e) { error = e; }
                         }
                     );
                 thread3.Start();
                 thread3.Join();
+                if (error != null) throw error;
 
                 foreach (var finger in person.Fingers)
                 {
@@ -64,37 +70,51 @@ namespace TorleTia.Pages
                         Thread mythread = new Thread(
                             delegate ()
                             {
-                                sftp.Upload(destinationFileName, finger.ImageUrl, date, Finger.enumToString(finger.Target) + ".wsq");
+                                try
+                                {
+                                    sftp.Upload(destinationFileName, finger.ImageUrl, date, Finger.enumToString(finger.Target) + ".wsq");
+                                }
+                                catch (Exception e) { error = e; }
                             }
                         );
                         mythread.Start();
                         mythread.Join();
+                        if (error != null) throw error;
                     }
                 }
 
                 Thread thread2 = new Thread(
                     delegate ()
                     {
-                        sftp.Upload(date + "/Data.txt", Encoding.ASCII.GetBytes(getMessage(person)), date, "Data.txt");
+                        try
+                        {
+                            sftp.Upload(date + "/Data.txt", Encoding.UTF8.GetBytes(getMessage(person)), date, "Data.txt");
+                        }
+                        catch (Exception e) { error = e; }
                     }
                 );
                 thread2.Start();
                 thread2.Join();
+                if (error != null) throw error;
             }
             catch (Exception)
             {
-            }
-            finally
-            {
-                if (person.Fingers.Count > 0)
+                UserDialogs.Instance.Alert(new AlertConfig
                 {
-                    UserDialogs.Instance.Alert(new AlertConfig
-                    {
-                        Message = "Person details has been uploaded.",
-                        OkText = "Close",
-                        Title = "Success"
-                    });
-                }
+                    Message = "Person details could not be uploaded.",
+                    OkText = "Close",
+                    Title = "Error"
+                });
+                return;
+            }
+            if (person.Fingers.Count > 0)
+            {
+                UserDialogs.Instance.Alert(new AlertConfig
+                {
+                    Message = "Person details has been uploaded.",
+                    OkText = "Close",
+                    Title = "Success"
+                });
             }
         }
 

@@ -55,7 +55,7 @@ namespace TorleTia.Pages
             Run(client => client.UploadFile(new MemoryStream(data), destination, true));
         }
 
-        // the callers run these on threads of their own where nothing catches: a failure is logged, not thrown
+        // a failure is logged and thrown to the caller
         private void Run(System.Action<SftpClient> work)
         {
             try
@@ -68,6 +68,7 @@ namespace TorleTia.Pages
             catch (System.Exception e)
             {
                 Utils.addLog("SFTP: " + e.Message);
+                throw;
             }
         }
     }

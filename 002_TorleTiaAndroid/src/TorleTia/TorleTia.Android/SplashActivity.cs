@@ -136,7 +136,7 @@ namespace SplashScreen
                 }
                 string imagePathConverted = imagePath.Replace(".wsq", ".png");
 
-                using (var stream = new System.IO.FileStream(imagePathConverted, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite))
+                using (var stream = new System.IO.FileStream(imagePathConverted, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite))
                 {
                     mBitmap.Compress(Bitmap.CompressFormat.Png, 100, stream);
                     stream.Flush();
@@ -252,7 +252,7 @@ namespace SplashScreen
             Android.App.Activity activity = (Activity)activityContext;
             activity.WindowManager.DefaultDisplay.GetMetrics(metrics);
 
-            if (metrics.DensityDpi == 160 || metrics.DensityDpi == 240 || metrics.DensityDpi == 160 || metrics.DensityDpi == 213 || metrics.DensityDpi == 320)
+            if (Math.Min(metrics.WidthPixels, metrics.HeightPixels) * 160 / metrics.DensityDpi >= 600) // smallest width of 600 dp or more
             {
                 isTablet = true;
                 return isTablet;

@@ -20,8 +20,7 @@ namespace TorleTia.Model.Extensions
 
             var imageSourceHandler = (StreamImageSource)imageSource;
             System.Threading.CancellationToken cancellationToken = System.Threading.CancellationToken.None;
-            Stream imageStream = imageSourceHandler.Stream(cancellationToken).Result;
-
+            using (Stream imageStream = imageSourceHandler.Stream(cancellationToken).Result)
             using (var memoryStream = new MemoryStream())
             {
                 imageStream.CopyTo(memoryStream);

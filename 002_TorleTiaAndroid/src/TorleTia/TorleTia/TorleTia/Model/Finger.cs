@@ -9,6 +9,7 @@ namespace TorleTia.Model
 
         public Finger(Fingers target)
         {
+            Active = true;
             FingerID = (int)target;
             _createdDateTime = DateTime.Now;
         }
