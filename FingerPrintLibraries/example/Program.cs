@@ -2,7 +2,7 @@
 // It discovers the scanner, opens it (init progress and open-complete events), reads and sets a property, captures the finger
 // (preview and result events, ImageData, ToBitmap) and writes it as a PNG, cancels a capture on an empty platen, closes the
 // scanner and lists two enum types with Values()/ToCode().
-// Run: IBSCAN_PLATEN=finger.png dotnet run --project 001_jsch0153/example [out.png]   (PNG path default ./capture.png)
+// Run: IBSCAN_PLATEN=finger.png dotnet run --project FingerPrintLibraries/example [out.png]   (PNG path default ./capture.png)
 using System;
 using System.IO;
 using System.Linq;
