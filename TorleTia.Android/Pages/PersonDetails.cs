@@ -46,20 +46,20 @@ namespace TorleTia.Pages
                 string date = string.Empty;
                 Exception error = null;
 
-                Thread thread3 = new Thread(
+                Thread directoryThread = new Thread(
                         delegate ()
                         {
                             try
                             {
                                 sftp.CreateDirectory("FingerSCANS3");
-                                date = ("FingerSCANS3/" + Utils.getFormattedDate1(person.CreatedDateTime));
+                                date = ("FingerSCANS3/" + Utils.getFormattedFolderDate(person.CreatedDateTime));
                                 sftp.CreateDirectory(date);
                             }
                             catch (Exception e) { error = e; }
                         }
                     );
-                thread3.Start();
-                thread3.Join();
+                directoryThread.Start();
+                directoryThread.Join();
                 if (error != null) throw error;
 
                 foreach (var finger in person.Fingers)
@@ -67,7 +67,7 @@ namespace TorleTia.Pages
                     if (finger.ImageUrl != null && finger.ImageUrl.Length > 0)
                     {
                         string destinationFileName = date + "/" + Finger.enumToString(finger.Target) + ".wsq";
-                        Thread mythread = new Thread(
+                        Thread fingerThread = new Thread(
                             delegate ()
                             {
                                 try
@@ -77,13 +77,13 @@ namespace TorleTia.Pages
                                 catch (Exception e) { error = e; }
                             }
                         );
-                        mythread.Start();
-                        mythread.Join();
+                        fingerThread.Start();
+                        fingerThread.Join();
                         if (error != null) throw error;
                     }
                 }
 
-                Thread thread2 = new Thread(
+                Thread dataThread = new Thread(
                     delegate ()
                     {
                         try
@@ -93,8 +93,8 @@ namespace TorleTia.Pages
                         catch (Exception e) { error = e; }
                     }
                 );
-                thread2.Start();
-                thread2.Join();
+                dataThread.Start();
+                dataThread.Join();
                 if (error != null) throw error;
             }
             catch (Exception)
@@ -147,7 +147,7 @@ namespace TorleTia.Pages
                 Font = Font.SystemFontOfSize(18),
                 WidthRequest = 18
             };
-            var Hand = new Label {
+            var LHand = new Label {
                 Text = "~Left Hand",
                 TextColor = Color.Black,
                 Font = Font.SystemFontOfSize(16, FontAttributes.Bold),
@@ -161,122 +161,14 @@ namespace TorleTia.Pages
             };
             var img_delete = Utils.GenerateImage(Images.Delete);
             img_delete.HeightRequest = 50;
-            img_delete.GestureRecognizers.Add(new TapGestureRecognizer((sender) =>
-            {
-                UserDialogs.Instance.Confirm(new ConfirmConfig
-                {
-                    Message = "Are you sure you want to delete this record?",
-                    Title = "Confirm delete",
-                    OnConfirm = (result) =>
-                    {
-                        if (result)
-                        {
-                            using (DataBase _db = new DataBase())
-                            {
-                                int id = _person.ID;
-                                string name = _person.Name;
-                                string ID1_H = _person.ID1_H;
-                                string ID2_H = _person.ID2_H;
-                                _db.deletePerson(_person);
-                                DependencyService.Get<IUtils>().deletePersonImages(id, ID1_H, ID2_H, name);
-                                MessagingCenter.Send<PersonDetails>(this, "RefreshList");
-                                this.Navigation.PopAsync();
-                            }
-                        }
-                    }
-                });
-            }));
+            img_delete.GestureRecognizers.Add(new TapGestureRecognizer(OnDeleteTapped));
             var img_send = Utils.GenerateImage(Images.Resend);
             img_send.HeightRequest = 50;
-            img_send.GestureRecognizers.Add(new TapGestureRecognizer((sender) =>
-            {
-                Configurations _config = null;
-                using (DataBase _database = new DataBase())
-                {
-                    _config = _database.GetConfigurations();
-                }
-
-                if (_config == null)
-                {
-                    UserDialogs.Instance.Alert(new AlertConfig
-                    {
-                        Message = "Please configure details on configuration screen before sending the record.",
-                        OkText = "Close",
-                        Title = "Error"
-                    });
-                    return;
-                }
-                else
-                {
-                    bool send1 = true;
-                    bool send2 = true;
-
-                    if (string.IsNullOrEmpty(_config.DestinationEmailID))
-                    {
-                        send1 = false;
-                    }
-
-                    if (string.IsNullOrEmpty(_config.FTPServerAddress))
-                    {
-                        send2 = false;
-                    }
-                    else if (string.IsNullOrEmpty(_config.FTPServerUserName))
-                    {
-                        send2 = false;
-                    }
-                    else if (string.IsNullOrEmpty(_config.FTPServerPassword))
-                    {
-                        send2 = false;
-                    }
-                    else if (string.IsNullOrEmpty(_config.FTPServerPortNumber))
-                    {
-                        send2 = false;
-                    }
-
-                    if (send1 || send2)
-                    {
-                        if (send1)
-                        {
-                            SendEmail(_config.DestinationEmailID, _person);
-                        }
-                        else if (send2)
-                        {
-                            if (_person.Fingers.Count > 0)
-                            {
-                                UserDialogs.Instance.ShowLoading("Sending");
-                                Task.Run(
-                                    () =>
-                                    {
-                                        UploadToServer(_config.FTPServerAddress, _config.FTPServerUserName, _config.FTPServerPassword, _config.FTPServerPortNumber, _person);
-                                        UserDialogs.Instance.HideLoading();
-                                    }
-                                );
-                            }
-                        }
-                    }
-                    else
-                    {
-                        UserDialogs.Instance.Alert(new AlertConfig
-                        {
-                            Message = "Please enter EmailID or SFTP server info or both on configuration screen.",
-                            OkText = "Close",
-                            Title = "Error"
-                        });
-                        return;
-                    }
-                }
-            }));
+            img_send.GestureRecognizers.Add(new TapGestureRecognizer(OnSendTapped));
 
             var img_edit = Utils.GenerateImage(Images.Edit);
             img_edit.HeightRequest = 50;
-            img_edit.GestureRecognizers.Add(new TapGestureRecognizer((sender) =>
-            {
-                using(DataBase _db = new DataBase())
-                {
-                    _db.ClearFingerTableDetails();
-                }
-                this.Navigation.PushAsync(new AddNewPerson(_person));
-            }));
+            img_edit.GestureRecognizers.Add(new TapGestureRecognizer(OnEditTapped));
 
             var fingersView = new StackLayout
             {
@@ -305,7 +197,7 @@ namespace TorleTia.Pages
                 }
             };
 
-            var list1 = new StackLayout
+            var personLayout = new StackLayout
             {
                 VerticalOptions = LayoutOptions.StartAndExpand,
                 Padding = new Thickness(10, 10, 10, 0),
@@ -316,7 +208,7 @@ namespace TorleTia.Pages
                 }
             };
 
-            var list2 = new StackLayout
+            var dateLayout = new StackLayout
             {
                 VerticalOptions = LayoutOptions.StartAndExpand,
                 Padding = new Thickness(10, 10, 10, 10),
@@ -331,7 +223,7 @@ namespace TorleTia.Pages
                 VerticalOptions = LayoutOptions.StartAndExpand,
                 Padding = new Thickness(10, 10, 10, 10),
                 Children = {
-                    Hand,
+                    LHand,
                     leftFingerView,
                     new BoxView { Color = Color.FromHex("#BDBDBD"), HeightRequest = 1 },
                     RHand,
@@ -357,8 +249,8 @@ namespace TorleTia.Pages
                 {
                     VerticalOptions = LayoutOptions.StartAndExpand,
                     Children = {
-                        list1,
-                        list2,
+                        personLayout,
+                        dateLayout,
                         fingers,
                         buttonsLayout
                     }
@@ -471,38 +363,38 @@ namespace TorleTia.Pages
             }
             else
             {
-                bool send1 = true;
-                bool send2 = true;
+                bool isEmailSupplied = true;
+                bool isFTPDetailsGiven = true;
 
                 if (string.IsNullOrEmpty(_config.DestinationEmailID))
                 {
-                    send1 = false;
+                    isEmailSupplied = false;
                 }
 
                 if (string.IsNullOrEmpty(_config.FTPServerAddress))
                 {
-                    send2 = false;
+                    isFTPDetailsGiven = false;
                 }
                 else if (string.IsNullOrEmpty(_config.FTPServerUserName))
                 {
-                    send2 = false;
+                    isFTPDetailsGiven = false;
                 }
                 else if (string.IsNullOrEmpty(_config.FTPServerPassword))
                 {
-                    send2 = false;
+                    isFTPDetailsGiven = false;
                 }
                 else if (string.IsNullOrEmpty(_config.FTPServerPortNumber))
                 {
-                    send2 = false;
+                    isFTPDetailsGiven = false;
                 }
 
-                if (send1 || send2)
+                if (isEmailSupplied || isFTPDetailsGiven)
                 {
-                    if (send1)
+                    if (isEmailSupplied)
                     {
                         SendEmail(_config.DestinationEmailID, _person);
                     }
-                    else if (send2)
+                    else if (isFTPDetailsGiven)
                     {
                         if (_person.Fingers.Count > 0)
                         {
