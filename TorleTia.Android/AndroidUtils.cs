@@ -72,7 +72,6 @@ namespace TorleTia.Android1
 
         public int getScreenWidth()
         {
-            var context = Forms.Context;
             return SplashScreen.SplashActivity.getScreenSize(Forms.Context);
         }
 

@@ -31,9 +31,9 @@ namespace TorleTia.Android1
             Acr.UserDialogs.UserDialogs.Init(this);
             Xamarin.Forms.Forms.Init(this, bundle);
             SetPage(App.GetMainPage());
-            TorleTiaScanner wsanner = TorleTiaScanner.getInstance(this.ApplicationContext);
+            TorleTiaScanner.getInstance(this.ApplicationContext);
         }
-        public static void showToastOnUiThread(string message, ToastLength @long)
+        public static void showToastOnUiThread(string message, ToastLength length)
         {
             try
             {

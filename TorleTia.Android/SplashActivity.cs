@@ -157,8 +157,8 @@ namespace SplashScreen
             try
             {
                 string finalPath = WOVOFOLDER + personName + ID1 + ID2 + personId + "/";
-                Java.IO.File fdelete = new Java.IO.File(finalPath);
-                fdelete.Mkdirs();
+                Java.IO.File folder = new Java.IO.File(finalPath);
+                folder.Mkdirs();
                 Java.IO.File sourceLocation = new Java.IO.File(from);
                 bool renamed = sourceLocation.RenameTo(new Java.IO.File(finalPath + to));
                 if (!renamed)
@@ -293,18 +293,15 @@ namespace SplashScreen
 
         public void ImageFormatting(string imagePathFrom, String name, String id1, String id2, TorleTia.Model.Finger finger, String to)
         {
-            String path = (imagePathFrom);
-
-            int w = 750, h = 800;
             Bitmap mainBitmap;
             BitmapFactory.Options options = new BitmapFactory.Options();
             options.InSampleSize = 1;
 
-            Bitmap bit = BitmapFactory.DecodeFile(path, options);
+            Bitmap bit = BitmapFactory.DecodeFile(imagePathFrom, options);
 
             mainBitmap = Bitmap.CreateBitmap(800, 750, Bitmap.Config.Argb8888);
 
-            Canvas now = new Canvas(mainBitmap);
+            Canvas canvas = new Canvas(mainBitmap);
             Paint paint = new Paint();
             paint.Color = Android.Graphics.Color.White;
 
@@ -321,26 +318,25 @@ namespace SplashScreen
             rect.Left = 0;
             rect.Right = 800;
             rect.Bottom = 750;
-            now.DrawRect(rect, paint);
-            now.DrawBitmap(bit, 0, 0, null);
+            canvas.DrawRect(rect, paint);
+            canvas.DrawBitmap(bit, 0, 0, null);
 
 
             int leftAlignedIndent = 50;
             int currentLineAtY = 610;
             int lineHeight = 20;
 
-            now.DrawText("Name:  " + name, leftAlignedIndent, currentLineAtY =currentLineAtY +  lineHeight, labelPaint);
-            now.DrawText("    ID1:  " + id1, leftAlignedIndent, currentLineAtY = currentLineAtY + lineHeight, labelPaint);
-            now.DrawText("    ID2:  " + id2, leftAlignedIndent, currentLineAtY = currentLineAtY + lineHeight, labelPaint);
-            now.DrawText("  Date:  " + TorleTia.Pages.Utils.getFormattedDate(finger.CreatedDateTime), leftAlignedIndent, currentLineAtY = currentLineAtY + lineHeight, labelPaint);
-            now.DrawText("Finger:  " + TorleTia.Model.Finger.enumToDisplayableString(finger.Target), leftAlignedIndent, currentLineAtY = currentLineAtY + lineHeight, labelPaint);
-            this.Draw(now);
+            canvas.DrawText("Name:  " + name, leftAlignedIndent, currentLineAtY =currentLineAtY +  lineHeight, labelPaint);
+            canvas.DrawText("    ID1:  " + id1, leftAlignedIndent, currentLineAtY = currentLineAtY + lineHeight, labelPaint);
+            canvas.DrawText("    ID2:  " + id2, leftAlignedIndent, currentLineAtY = currentLineAtY + lineHeight, labelPaint);
+            canvas.DrawText("  Date:  " + TorleTia.Pages.Utils.getFormattedDate(finger.CreatedDateTime), leftAlignedIndent, currentLineAtY = currentLineAtY + lineHeight, labelPaint);
+            canvas.DrawText("Finger:  " + TorleTia.Model.Finger.enumToDisplayableString(finger.Target), leftAlignedIndent, currentLineAtY = currentLineAtY + lineHeight, labelPaint);
+            this.Draw(canvas);
             try {
-                this.OnDraw(now);  //repaint object
-                String extStorageDirectory = to;
+                this.OnDraw(canvas);  //repaint object
                 System.IO.MemoryStream outStream = new System.IO.MemoryStream();
                 mainBitmap.Compress(Bitmap.CompressFormat.Png, 100, outStream);
-                Java.IO.File f1 = new Java.IO.File(extStorageDirectory); //  create file at the target path
+                Java.IO.File f1 = new Java.IO.File(to); //  create file at the target path
                 f1.CreateNewFile();
                 var fo = new Java.IO.FileOutputStream(f1);
                 fo.Write(outStream.ToArray());

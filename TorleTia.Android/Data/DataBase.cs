@@ -233,21 +233,21 @@ namespace TorleTia.Data {
                             finger.PersonID = person.ID;
                             // Finger Path Change
                             string name = person.Name;
-                            string dateTime_HeadParameter = person.ID1_H;
-                            string dateTime_TrailParameter = person.ID2_H;
+                            string id1 = person.ID1_H;
+                            string id2 = person.ID2_H;
                             string wsqPath = null;
                             if (finger.ImageUrl.EndsWith(".wsq")) {
                                  wsqPath = DependencyService.Get<IUtils>().moveFile(finger.ImageUrl, Finger.enumToString(finger.Target)
-                                + ".wsq", finger.PersonID, dateTime_HeadParameter, dateTime_TrailParameter, name, finger);
+                                + ".wsq", finger.PersonID, id1, id2, name, finger);
                             }
-                            string newPath = DependencyService.Get<IUtils>().moveFile(finger.ImageUrl.Replace(".wsq", ".png"), Finger.enumToString(finger.Target) + ".bmp", finger.PersonID, dateTime_HeadParameter, dateTime_TrailParameter, name, finger);
+                            string newPath = DependencyService.Get<IUtils>().moveFile(finger.ImageUrl.Replace(".wsq", ".png"), Finger.enumToString(finger.Target) + ".bmp", finger.PersonID, id1, id2, name, finger);
                             Utils.addLog("PngPath: " + newPath);
                             Utils.addLog("PrevPath: " + finger.ImageUrl +" : new path : "+ wsqPath);
                             finger.ImageUrl = newPath;
                         }
                         foreach (Finger finger in person.Fingers) {
                             Utils.addLog("Saving FP: PersonID: " + person.ID);
-                            int fID = SavePersonFinger(finger);
+                            SavePersonFinger(finger);
                             Utils.addLog("Saved FP: fId: " + finger.ID);
                         }
                     }
@@ -316,16 +316,15 @@ namespace TorleTia.Data {
         }
 
         public void SaveFingerTableDetails(FingerScanner fingerScan) {
-            int intResult = 0;
             if (fingerScan.ImageUrl != null) {
                 SavedFingerTable savedFingerTableObj = new SavedFingerTable();
                 savedFingerTableObj.FingerName = Finger.enumToDisplayableString(fingerScan.TargetFinger);
                 savedFingerTableObj.FingerUrl = fingerScan.ImageUrl;
                 savedFingerTableObj.FingerID = (int)fingerScan.TargetFinger;
                 try {
-                    intResult = database.Insert(savedFingerTableObj);
+                    database.Insert(savedFingerTableObj);
                 } catch (Exception) {
-                    intResult = database.Update(savedFingerTableObj);
+                    database.Update(savedFingerTableObj);
                 }
             }
         }

@@ -708,7 +708,7 @@ namespace TorleTia.Pages
                      {
                          sftp.CreateDirectory("FingerSCANS3");
 
-                         date = "FingerSCANS3/" + Utils.getFormattedDate1(person.CreatedDateTime);
+                         date = "FingerSCANS3/" + Utils.getFormattedFolderDate(person.CreatedDateTime);
                          sftp.CreateDirectory(date);
                      }
                      catch (Exception e) { error = e; }

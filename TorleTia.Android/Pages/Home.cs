@@ -53,15 +53,15 @@ namespace TorleTia.Pages
             Image infoButton = Utils.GenerateImage(Images.InfoImg);
 
             int size = 128;
-            int sizaBou = 126;
+            int height = 126;
             addNewButton.WidthRequest = size;
-            addNewButton.HeightRequest = sizaBou;
+            addNewButton.HeightRequest = height;
             viewRecordButton.WidthRequest = size;
-            viewRecordButton.HeightRequest = sizaBou;
+            viewRecordButton.HeightRequest = height;
             configButton.WidthRequest = size;
-            configButton.HeightRequest = sizaBou;
+            configButton.HeightRequest = height;
             infoButton.WidthRequest = size;
-            infoButton.HeightRequest = sizaBou;
+            infoButton.HeightRequest = height;
 
 
 

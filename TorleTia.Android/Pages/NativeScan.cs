@@ -28,7 +28,7 @@ namespace TorleTia.Pages
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            bool didGetScanner = DependencyService.Get<IUtils>().startCapture();
+            DependencyService.Get<IUtils>().startCapture();
         }
 
         protected override void OnDisappearing()

@@ -105,7 +105,7 @@ namespace TorleTia.Pages
             try
             {
                 IUtils utils = DependencyService.Get<IUtils>();
-                bool captureFlag = utils.startCapture();
+                utils.startCapture();
             }
             catch
             {

@@ -31,7 +31,7 @@ namespace TorleTia.Pages
         /// <summary>
         /// date as a folder name: no spaces, slashes or colons
         /// </summary>
-        public static string getFormattedDate1(DateTime date)
+        public static string getFormattedFolderDate(DateTime date)
         {
             return date.ToString("yyyy-MM-dd_HH-mm-ss", CultureInfo.InvariantCulture);
         }

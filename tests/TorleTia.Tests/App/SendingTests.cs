@@ -82,7 +82,7 @@ namespace TorleTia.Tests.App
 		static void AssertUploaded ()
 		{
 			var (person, finger) = Saved ();
-			string dir = "FingerSCANS3/" + Utils.getFormattedDate1 (person.CreatedDateTime);
+			string dir = "FingerSCANS3/" + Utils.getFormattedFolderDate (person.CreatedDateTime);
 			using var server = Server ();
 			var files = server.ListDirectory (dir).Where (f => f.IsRegularFile).ToArray ();
 			Assert.Equal (new[] { "Data.txt", "LeftLittle.wsq" }, files.Select (f => f.Name).Order ());
