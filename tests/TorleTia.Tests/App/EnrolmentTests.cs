@@ -13,7 +13,7 @@ using Xunit;
 
 namespace TorleTia.Tests.App
 {
-	// Add New Person (scan fingers, save, edit) and the Scan page (issue 6), as a user does them in the host,
+	// Add New Person (scan fingers, save, edit) and the Scan page, as a user does them in the host,
 	// on the simulated scanner; then the scanner's error paths that TorleTiaScanner handles.
 	public class EnrolmentTests
 	{

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TorleTia.Tests.App
 {
-	// Config, the records list, the details with the large image view, and delete (issue 5), as a user does them in the host.
+	// Config, the records list, the details with the large image view, and delete, as a user does them in the host.
 	public class RecordsTests
 	{
 		const string Alert = "-- alert: Error | Please enter ";

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TorleTia.Tests.App
 {
-	// The start (issue 4): SplashActivity, the MainLauncher, leads to MainActivity and the Home page with its four tiles.
+	// The start: SplashActivity, the MainLauncher, leads to MainActivity and the Home page with its four tiles.
 	public class StartTests
 	{
 		[Fact]
