@@ -41,13 +41,13 @@ namespace Com.Quarobex.Ibscanultimate
                 get {
                     if (ledCount_jfieldId == IntPtr.Zero)
                         ledCount_jfieldId = JNIEnv.GetFieldID (class_ref, "ledCount", "I");
-                    return JNIEnv.GetIntField (((global::Java.Lang.Object) this).Handle, ledCount_jfieldId);
+                    return JNIEnv.GetIntField (Handle, ledCount_jfieldId);
                 }
                 set {
                     if (ledCount_jfieldId == IntPtr.Zero)
                         ledCount_jfieldId = JNIEnv.GetFieldID (class_ref, "ledCount", "I");
                     try {
-                        JNIEnv.SetField (((global::Java.Lang.Object) this).Handle, ledCount_jfieldId, value);
+                        JNIEnv.SetField (Handle, ledCount_jfieldId, value);
                     } finally {
                     }
                 }
@@ -59,7 +59,7 @@ namespace Com.Quarobex.Ibscanultimate
                 get {
                     if (ledType_jfieldId == IntPtr.Zero)
                         ledType_jfieldId = JNIEnv.GetFieldID (class_ref, "ledType", "Lcom/quarobex/ibscanultimate/IBScanDevice$LedType;");
-                    IntPtr __ret = JNIEnv.GetObjectField (((global::Java.Lang.Object) this).Handle, ledType_jfieldId);
+                    IntPtr __ret = JNIEnv.GetObjectField (Handle, ledType_jfieldId);
                     return global::Java.Lang.Object.GetObject<global::Com.Quarobex.Ibscanultimate.IBScanDevice.LedType> (__ret, JniHandleOwnership.TransferLocalRef);
                 }
                 set {
@@ -67,7 +67,7 @@ namespace Com.Quarobex.Ibscanultimate
                         ledType_jfieldId = JNIEnv.GetFieldID (class_ref, "ledType", "Lcom/quarobex/ibscanultimate/IBScanDevice$LedType;");
                     IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
                     try {
-                        JNIEnv.SetField (((global::Java.Lang.Object) this).Handle, ledType_jfieldId, native_value);
+                        JNIEnv.SetField (Handle, ledType_jfieldId, native_value);
                     } finally {
                         JNIEnv.DeleteLocalRef (native_value);
                     }
@@ -80,13 +80,13 @@ namespace Com.Quarobex.Ibscanultimate
                 get {
                     if (operableLEDs_jfieldId == IntPtr.Zero)
                         operableLEDs_jfieldId = JNIEnv.GetFieldID (class_ref, "operableLEDs", "J");
-                    return JNIEnv.GetLongField (((global::Java.Lang.Object) this).Handle, operableLEDs_jfieldId);
+                    return JNIEnv.GetLongField (Handle, operableLEDs_jfieldId);
                 }
                 set {
                     if (operableLEDs_jfieldId == IntPtr.Zero)
                         operableLEDs_jfieldId = JNIEnv.GetFieldID (class_ref, "operableLEDs", "J");
                     try {
-                        JNIEnv.SetField (((global::Java.Lang.Object) this).Handle, operableLEDs_jfieldId, value);
+                        JNIEnv.SetField (Handle, operableLEDs_jfieldId, value);
                     } finally {
                     }
                 }
@@ -182,7 +182,7 @@ namespace Com.Quarobex.Ibscanultimate
                 if (id_toCode == IntPtr.Zero)
                     id_toCode = JNIEnv.GetMethodID (class_ref, "toCode", "()I");
                 try {
-                    return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_toCode);
+                    return JNIEnv.CallIntMethod  (Handle, id_toCode);
                 } finally {
                 }
             }
@@ -242,13 +242,13 @@ namespace Com.Quarobex.Ibscanultimate
                 get {
                     if (code_jfieldId == IntPtr.Zero)
                         code_jfieldId = JNIEnv.GetFieldID (class_ref, "code", "I");
-                    return JNIEnv.GetIntField (((global::Java.Lang.Object) this).Handle, code_jfieldId);
+                    return JNIEnv.GetIntField (Handle, code_jfieldId);
                 }
                 set {
                     if (code_jfieldId == IntPtr.Zero)
                         code_jfieldId = JNIEnv.GetFieldID (class_ref, "code", "I");
                     try {
-                        JNIEnv.SetField (((global::Java.Lang.Object) this).Handle, code_jfieldId, value);
+                        JNIEnv.SetField (Handle, code_jfieldId, value);
                     } finally {
                     }
                 }
@@ -368,7 +368,7 @@ namespace Com.Quarobex.Ibscanultimate
                 if (id_toCode == IntPtr.Zero)
                     id_toCode = JNIEnv.GetMethodID (class_ref, "toCode", "()I");
                 try {
-                    return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_toCode);
+                    return JNIEnv.CallIntMethod  (Handle, id_toCode);
                 } finally {
                 }
             }
